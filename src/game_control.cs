@@ -422,7 +422,7 @@ public class game_control : MonoBehaviour {
 	/// Unity Ads is tried before AdMob; when neither has a video ready, a popup is shown and its
 	/// dismissal triggers another AdMob load.
 	/// </summary>
-	private void hediye_al(){
+	private void Ipucu_Reklami_Gosterilemedi(){
 		if (Advertisement.IsReady("rewardedVideo")){ //unity ADS
             var options = new ShowOptions { resultCallback = UnityOdulluVideoGosterildi };
             Advertisement.Show("rewardedVideo", options);

@@ -93,9 +93,6 @@ public class level_completed : MonoBehaviour {
 	}
 	// Restart game and start from the first level
 	public void RestartFromLevelOne(){
-		// This line writes the Turkish progress key whatever the language, so that key is reset
-		// either way.
-		PlayerPrefs.SetInt("aktif_level", 1);
 		switch(system_lang){
 			case "en":
 				PlayerPrefs.SetInt("aktif_level_en",1);

@@ -39,7 +39,7 @@ public class ogretici_el : MonoBehaviour {
     ogretici = false;
     // Only level 1, the default when no level is saved, runs the tutorial; otherwise both flags
     // stay false and Update does nothing.
-    if(PlayerPrefs.GetInt("aktif_level", 1) == 1)
+    if(PlayerPrefs.GetInt(PlayerPrefs.GetString("lang", "en") == "tr" ? "aktif_level" : "aktif_level_en", 1) == 1)
     {
         ogretici = true;
         ogretici_step = 1;

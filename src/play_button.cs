@@ -97,7 +97,8 @@ public class play_button : MonoBehaviour
     }
     public void oyuna_basla()
     {
-        // Same key and default (1 = on) as the sound toggle.
+        // Same key and default (1 = on) as the sound toggle, read now so a change in the menu counts.
+        ses_durumu = PlayerPrefs.GetInt("ses_durumu", 1);
         if (ses_durumu == 1)
         {
             aSource.PlayOneShot(audio_menu_click);

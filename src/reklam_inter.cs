@@ -48,8 +48,8 @@ public class reklam_inter : MonoBehaviour
         else
         {
             print("rewardBasedVideo hazır değil");
-            // With the default options, SendMessage logs an error if nothing on game_control has
-            // this method.
+            // game_control then tries Unity Ads, then its own AdMob video, and else opens the
+            // "Video Yok" dialog.
             this.game_control.SendMessage("Ipucu_Reklami_Gosterilemedi");
         }
     }
