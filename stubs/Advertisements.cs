@@ -1,14 +1,12 @@
 // Stand-in for the Unity Ads SDK (UnityEngine.Advertisements): no ad service, no network. Not
 // supported by default, as on a desktop; the host may set isSupported. Once initialized a
-// placement is ready, and showing it finishes at once.
+// placement is ready, and showing it plays through at once.
 using System;
 
 namespace UnityEngine.Advertisements
 {
     public enum ShowResult
     {
-        Failed,
-        Skipped,
         Finished,
     }
 
@@ -36,9 +34,8 @@ namespace UnityEngine.Advertisements
 
         public static void Show(string placementId, ShowOptions showOptions)
         {
-            var result = initialized ? ShowResult.Finished : ShowResult.Failed;
-            Debug.Log("Unity Ads: " + placementId + " " + result);
-            showOptions.resultCallback?.Invoke(result);
+            Debug.Log("Unity Ads: " + placementId + " " + ShowResult.Finished);
+            showOptions.resultCallback?.Invoke(ShowResult.Finished);
         }
 
         internal static void Reset()

@@ -70,10 +70,11 @@ public class MenuTests : GameTest
         Run("click btn_sound");
         Assert.Equal(1, PlayerPrefs.GetInt("ses_durumu", 0));
         Assert.Equal("sound_off", Find("btn_sound").GetComponent<Image>().sprite.name);
-        Assert.Contains("sound: sound_on_off", Printed());
-        Run("click btn_sound", Green);
+        Run(Green);
+        Assert.Contains("sound: slide", Printed());
+        Run("click btn_sound", "wait 1", BlueAfterGreen);
         Assert.DoesNotContain("sound:", Printed());
-        Assert.Equal("Score : 10", Text("txt_puan"));
+        Assert.Equal(2, Scene);
     }
 
     [Fact]

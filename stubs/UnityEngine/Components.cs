@@ -29,16 +29,9 @@ namespace UnityEngine
 
     public class CanvasRenderer : Component
     {
-        float alpha = 1;
-
+        /// <summary>Nothing is drawn, so the alpha goes nowhere.</summary>
         public void SetAlpha(float alpha)
         {
-            this.alpha = alpha;
-        }
-
-        public float GetAlpha()
-        {
-            return alpha;
         }
     }
 
@@ -89,7 +82,6 @@ namespace UnityEngine
 
     public enum KeyCode
     {
-        None = 0,
         Escape = 27,
     }
 

@@ -87,10 +87,6 @@ namespace UnityEngine
 
         public GameObject gameObject => this;
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         /// <summary>A RectTransform among the components takes the place of the Transform.</summary>
         public GameObject(string name, params Type[] components)
         {

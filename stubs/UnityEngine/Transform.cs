@@ -26,8 +26,6 @@ namespace UnityEngine
             set => localPosition = parentTransform == null ? value : value - parentTransform.position;
         }
 
-        public int childCount => children.Count;
-
         public void SetParent(Transform newParent)
         {
             SetParent(newParent, true);
