@@ -5,26 +5,26 @@ using Xunit;
 
 public class MenuTests : GameTest
 {
-    static string Flag() => Find("btn_change_lang").GetComponent<Image>().sprite.name;
+    static string Icon(string button) => Find(button).GetComponent<Image>().sprite.name;
 
     [Fact]
     public void FlagFollowsTheSavedLanguageAndTheLanguagePanelChangesIt()
     {
         Start(("lang", "tr"));
         Run("show");
-        Assert.Equal("tr", Flag());
+        Assert.Equal("tr", Icon("btn_change_lang"));
         Assert.Null(Find("btn_en"));
 
         Run("click btn_change_lang");
         Assert.NotNull(Find("btn_en"));
         Run("click btn_en", "show");
         Assert.Equal("en", PlayerPrefs.GetString("lang", ""));
-        Assert.Equal("en", Flag());
+        Assert.Equal("en", Icon("btn_change_lang"));
         Assert.Null(Find("btn_tr"));
 
         Run("click btn_change_lang", "click btn_tr", "show");
         Assert.Equal("tr", PlayerPrefs.GetString("lang", ""));
-        Assert.Equal("tr", Flag());
+        Assert.Equal("tr", Icon("btn_change_lang"));
     }
 
     [Fact]
@@ -57,10 +57,10 @@ public class MenuTests : GameTest
     {
         Start();
         Run("show");
-        Assert.Equal("sound_off", Find("btn_sound").GetComponent<Image>().sprite.name);
+        Assert.Equal("sound_off", Icon("btn_sound"));
         Run("click btn_sound");
         Assert.Equal(0, PlayerPrefs.GetInt("ses_durumu", 1));
-        Assert.Equal("sound_on", Find("btn_sound").GetComponent<Image>().sprite.name);
+        Assert.Equal("sound_on", Icon("btn_sound"));
         Printed();
 
         Run("click btn_play");
@@ -69,7 +69,7 @@ public class MenuTests : GameTest
 
         Run("click btn_sound");
         Assert.Equal(1, PlayerPrefs.GetInt("ses_durumu", 0));
-        Assert.Equal("sound_off", Find("btn_sound").GetComponent<Image>().sprite.name);
+        Assert.Equal("sound_off", Icon("btn_sound"));
         Run(Green);
         Assert.Contains("sound: slide", Printed());
         Run("click btn_sound", "wait 1", BlueAfterGreen);
