@@ -37,6 +37,7 @@ public static class Program
         switch (words[0])
         {
             case "click" when words.Length == 2:
+                Host.StartScripts();
                 var button = GameObject.Find(words[1])?.GetComponent<Button>();
                 if (button == null)
                     Console.WriteLine("no button " + words[1] + " on the screen");
@@ -73,19 +74,26 @@ public static class Program
         }
     }
 
-    /// <summary>The screen as text: every active Text, then every active sprite.</summary>
+    /// <summary>The screen as text: every active Text, then every active sprite, then every active button.</summary>
     static void Show()
     {
         foreach (var text in UnityEngine.Object.FindObjectsOfType<Text>())
             Console.WriteLine(text.name + ": " + text.text.Replace("\n", " "));
         foreach (var renderer in UnityEngine.Object.FindObjectsOfType<SpriteRenderer>().Where(r => r.sprite != null))
-            Console.WriteLine(Sprite(renderer.sprite, renderer.transform));
+            Console.WriteLine(Placed("sprite " + renderer.sprite.name, renderer.transform));
         foreach (var image in UnityEngine.Object.FindObjectsOfType<Image>().Where(i => i.sprite != null))
-            Console.WriteLine(Sprite(image.sprite, image.transform));
+            Console.WriteLine(Placed("sprite " + image.sprite.name, image.transform));
+        foreach (var button in UnityEngine.Object.FindObjectsOfType<Button>())
+            Console.WriteLine(Placed("button " + button.name, button.transform));
     }
 
-    static string Sprite(Sprite sprite, Transform transform)
+    /// <summary>Where it is, with its x scale when not 1 and its angles when not all 0.</summary>
+    static string Placed(string what, Transform transform)
     {
-        return "sprite " + sprite.name + " at " + ((Vector2)transform.position);
+        var scale = transform.localScale.x;
+        var angles = transform.eulerAngles;
+        return what + " at " + ((Vector2)transform.position)
+            + (scale != 1 ? " scale " + scale.ToString("0.0#", CultureInfo.InvariantCulture) : "")
+            + (angles.x != 0 || angles.y != 0 || angles.z != 0 ? " turned " + angles : "");
     }
 }

@@ -69,27 +69,31 @@ public class GameTests : GameTest
         Assert.Equal(18, PlayerPrefs.GetInt("puan", 0));
     }
 
-    /// <summary>1 for the first letter, 2 for the word, then nothing more until it is found.</summary>
+    /// <summary>1 for the first letter, 2 for the word, then nothing more until it is found; a
+    /// press right after the scene opens counts.</summary>
     [Fact]
     public void HintsCostOneThenTwoThenNothing()
     {
-        Start(("aktif_level_en", 2), ("ipucu_adeti", 4));
-        Run("click btn_play", "show", "click btn_ipucu", "wait 0.2");
-        Assert.Equal("3\nHints", Text("txt_ipucu"));
+        Start(("aktif_level_en", 2));
+        Run("click btn_play", "click btn_ipucu", "wait 0.2");
+        Assert.Equal("9\nHints", Text("txt_ipucu"));
+        Assert.Contains("sound: tiklama", Printed());
         var pulsing = Balloons().Single(b => b.transform.localScale.x > 1);
         Assert.Equal("o", Letter(pulsing));
 
         Run("click btn_ipucu", "wait 0.2");
-        Assert.Equal("1\nHints", Text("txt_ipucu"));
+        Assert.Equal("7\nHints", Text("txt_ipucu"));
         Assert.Equal("ONE", Text("txt_word"));
         Assert.True(Find("txt_word").transform.localScale.x > 1);
         Run("click btn_ipucu");
-        Assert.Equal("1\nHints", Text("txt_ipucu"));
-        Assert.Equal(1, PlayerPrefs.GetInt("ipucu_adeti", 0));
-
+        Assert.Equal("7\nHints", Text("txt_ipucu"));
+        Assert.Equal(7, PlayerPrefs.GetInt("ipucu_adeti", 0));
         Run("drag -0.1 -10 -0.1 -7.8 -0.1 -5.6", "wait 1", "click btn_ipucu");
-        Assert.Equal("0\nHints", Text("txt_ipucu"));
-        Run("wait 2", "click btn_ipucu", "click btn_ipucu");
+        Assert.Equal("6\nHints", Text("txt_ipucu"));
+
+        Host.Reset();
+        Start(("aktif_level_en", 2), ("ipucu_adeti", 1));
+        Run("click btn_play", "click btn_ipucu", "click btn_ipucu");
         Assert.Equal("0\nHints", Text("txt_ipucu"));
         Assert.Equal("", Text("txt_word"));
     }

@@ -98,7 +98,9 @@ namespace UnityEngine
             Input.keysDown.Add(key);
         }
 
-        public static void Frame()
+        /// <summary>Runs Start on the scripts that have not started, as a frame does first; the
+        /// input of a frame (a button's click) reaches scripts only after this.</summary>
+        public static void StartScripts()
         {
             // Scripts that a Start makes or activates start in the same frame, before any Update.
             for (var pending = Behaviours(false).ToArray(); pending.Length > 0; pending = Behaviours(false).ToArray())
@@ -109,6 +111,11 @@ namespace UnityEngine
                     Call(behaviour, "Start");
                 }
             }
+        }
+
+        public static void Frame()
+        {
+            StartScripts();
             foreach (var name in new[] { "FixedUpdate", "Update" })
                 foreach (var behaviour in Behaviours(true))
                     Call(behaviour, name);
