@@ -163,6 +163,16 @@ public class game_control : MonoBehaviour {
 
 	}
 	
+	// The rewarded video instance is shared, so its handlers are taken off when the scene goes.
+	void OnDestroy () {
+		if (rewardBasedVideo != null){
+			rewardBasedVideo.OnAdFailedToLoad -= this.HandleRewardBasedVideoFailedToLoad;
+			rewardBasedVideo.OnAdLoaded -= this.HandleRewardBasedVideoLoaded;
+			rewardBasedVideo.OnAdRewarded -= this.HandleRewardBasedVideoRewarded;
+			rewardBasedVideo.OnAdClosed -= this.HandleRewardBasedVideoClosed;
+		}
+	}
+
 	// Update is called once per frame
 	void Update () {
 		TiklamaKontrol();
@@ -244,6 +254,7 @@ public class game_control : MonoBehaviour {
 				txt_word.text ="";
 			}
 			isMouseDrag = false;
+			son_tiklanan_balon = null;
 			this.olusan_kelime = "";
 			son_secilen_karakter = '9';
 			int wrong_selection_sound_counter = 0;

@@ -62,6 +62,7 @@ public class reklam_inter : MonoBehaviour
         rewardBasedVideo.OnAdOpening += this.HandleRewardBasedVideoOpened;
         rewardBasedVideo.OnAdLoaded += this.HandleRewardBasedVideoLoaded;
         rewardBasedVideo.OnAdFailedToLoad += this.HandleRewardBasedVideoFailedToLoad;
+        rewardBasedVideo.OnAdClosed += this.HandleRewardBasedVideoClosed;
         
         
 
@@ -82,6 +83,14 @@ public class reklam_inter : MonoBehaviour
     private void HandleRewardBasedVideoLoaded(object sender, System.EventArgs e)
     {
         print("MSJ: OnAdLoaded geldi");
+    }
+
+    /// <summary>
+    /// A shown video is used up, so the next one is requested as soon as it closes.
+    /// </summary>
+    private void HandleRewardBasedVideoClosed(object sender, System.EventArgs e)
+    {
+        this.rewardBasedVideo.LoadAd(new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build(), adUnitId);
     }
 
     private void HandleRewardBasedVideoOpened(object sender, System.EventArgs e)
@@ -109,6 +118,10 @@ public class reklam_inter : MonoBehaviour
         if (this.rewardBasedVideo != null)
         {
             this.rewardBasedVideo.OnAdRewarded -= this.HandleRewardBasedVideoRewarded;
+            this.rewardBasedVideo.OnAdOpening -= this.HandleRewardBasedVideoOpened;
+            this.rewardBasedVideo.OnAdLoaded -= this.HandleRewardBasedVideoLoaded;
+            this.rewardBasedVideo.OnAdFailedToLoad -= this.HandleRewardBasedVideoFailedToLoad;
+            this.rewardBasedVideo.OnAdClosed -= this.HandleRewardBasedVideoClosed;
         }
     }
 
