@@ -38,16 +38,16 @@ public class banner_reklam : MonoBehaviour {
 		}else{
 			// Built only once per surviving instance, and shown only when the load succeeds.
 			bannerView = new BannerView(adUnitId_banner, AdSize.SmartBanner, AdPosition.Bottom);
-			bannerView.OnAdLoaded += this.BannerHandleOnAdOpened;
+			bannerView.OnAdLoaded += this.BannerHandleOnAdLoaded;
 			AdRequest request = new AdRequest.Builder().Build();
 			bannerView.LoadAd(request);		
 		}
 		
 	}
 
-	void BannerHandleOnAdOpened(object sender, System.EventArgs e)
+	void BannerHandleOnAdLoaded(object sender, System.EventArgs e)
  	{
-		 print("BannerHandleOnAdOpened geldi - reklam gösteriliyor");
+		 print("BannerHandleOnAdLoaded geldi - reklam gösteriliyor");
 		 bannerView.Show();	
 	}
 

@@ -26,7 +26,7 @@ public class reklam_banner : MonoBehaviour
     private void RequestBanner()
     {
         bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Bottom);
-        bannerView.OnAdLoaded += HandleOnAdOpened;
+        bannerView.OnAdLoaded += HandleOnAdLoaded;
         AdRequest request = new AdRequest.Builder()
             .AddTestDevice("YOUR_TEST_DEVICE_ID")  
             .Build();
@@ -37,7 +37,7 @@ public class reklam_banner : MonoBehaviour
     /// <summary>
     /// Attached to OnAdLoaded, so the banner is shown only after a load succeeds.
     /// </summary>
-    private void HandleOnAdOpened(object sender, System.EventArgs e)
+    private void HandleOnAdLoaded(object sender, System.EventArgs e)
     {
         bannerView.Show();
     }
