@@ -303,8 +303,8 @@ public class game_control : MonoBehaviour {
     private void satirlariSil(int silinecek_satir)
     {
         //Patlama Mesajının gelmesi.
-        GameObject micBeulgur = Instantiate(patlama_mesaji, new Vector3(0, oyun_alani_alt + 2, -10), Quaternion.identity);
-        micBeulgur.transform.position = ilk_tiklanan_balon.transform.position;
+        GameObject yeni_patlama_mesaji = Instantiate(patlama_mesaji, new Vector3(0, oyun_alani_alt + 2, -10), Quaternion.identity);
+        yeni_patlama_mesaji.transform.position = ilk_tiklanan_balon.transform.position;
         // Restarts at row 0 each time; rows already removed are null and skipped. Each row holds 7
         // balloons, so the index is x * 7 + y.
         for (int x = 0; x < son_satir + silinecek_satir; x++) { //Hangi kelime secilmisse, onun kaç tane satirini sildirmeliyiz.

@@ -80,7 +80,7 @@ public class ogretici_el : MonoBehaviour {
     // The hand waits until the question panel has arrived, because soru is cleared only at the end
     // of that slide.
     if (ogretici && soru == false){
-  		OgreticiyiiGoster();
+  		OgreticiyiGoster();
   	}
     if(soru == true){
       SoruyaDikkatCek();
@@ -107,7 +107,7 @@ public class ogretici_el : MonoBehaviour {
     }
   }
 
-	private void OgreticiyiiGoster(){
+	private void OgreticiyiGoster(){
 		if (ogretici_step == 1) {
       transform.position = Vector3.MoveTowards(transform.position, hand_moves[0], yardimci_animasyon_hizi * Time.deltaTime);
       if(Vector3.Distance(transform.position, hand_moves[0]) < 0.01f){
