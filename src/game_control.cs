@@ -112,7 +112,7 @@ public class game_control : MonoBehaviour {
             foreach (Sprite sprite in harf_resimleri_sprite){	// load letters
                 // Sprites are keyed by name, so each letter sprite must be named after the
                 // character stored in the level grid.
-                harf_resimleri[""+sprite.name] = sprite;
+                harf_resimleri[sprite.name] = sprite;
             }
 		
 		
@@ -131,12 +131,12 @@ public class game_control : MonoBehaviour {
 		temp_kelime_sayaci = 0; // counter of user selected words
 		harf_basina_puan = 2; // each letter  score
 		pasif_balon_alpha = 0.2f; // balloons holding - are shown faded
-		txt_puan.text = ""+lang_options.dil_main["Puanın"][system_lang_int] +" : "+kullanici_puani;
+		txt_puan.text = lang_options.dil_main["Puanın"][system_lang_int] +" : "+kullanici_puani;
 
-		txt_hediye_harf.text = ""+lang_options.dil_main["Hediye İpucu"][system_lang_int];
+		txt_hediye_harf.text = lang_options.dil_main["Hediye İpucu"][system_lang_int];
 		txt_bolum_sorusu.text = ""; // if you want o write info about the level, Text type variable
 		txt_bulmaca.text = lang_options.dil_main["Bulmaca"][system_lang_int] +" "+ aktif_level;
-		txt_ipucu.text = ""+ipucu_adeti+"\n"+lang_options.dil_main["İpucu"][system_lang_int];
+		txt_ipucu.text = ipucu_adeti+"\n"+lang_options.dil_main["İpucu"][system_lang_int];
 		ipucu_kullanim_adeti = 0;
 		levelOlustur();
 		if(aktif_level ==1){
@@ -218,7 +218,7 @@ public class game_control : MonoBehaviour {
 						} 
 						olusan_kelime = olusan_kelime + son_secilen_karakter;
 						if(!tum_kelime_gosterildi){
-							txt_word.text =""+harfleri_buyut(olusan_kelime); //"İ" ı BÖYLE YAZMADıGINDA BUYUK HARFE CEVIRMIYOR
+							txt_word.text =harfleri_buyut(olusan_kelime); //"İ" ı BÖYLE YAZMADıGINDA BUYUK HARFE CEVIRMIYOR
 						}
 						// Only the next word in order is accepted; solving words out of order
 						// never matches.
@@ -227,7 +227,7 @@ public class game_control : MonoBehaviour {
 							ipucu_kullanim_adeti = 0; // ipucu kullanim adeti yeni kelimede 0 olmali
 							// Example: a five-letter word scores 2 × 5 = 10 points.
 							kullanici_puani += harf_basina_puan * olusan_kelime.Length; // score = n multiplied by the length of the correct word
-							txt_puan.text = ""+lang_options.dil_main["Puanın"][system_lang_int] +" : "+kullanici_puani;
+							txt_puan.text = lang_options.dil_main["Puanın"][system_lang_int] +" : "+kullanici_puani;
 							// Must run before son_satir grows, because satirlariSil clears every
 							// row up to son_satir plus the rows being removed.
 							satirlariSil(aktif_satir_sayisi["level"+aktif_level][dogru_kelime_sayaci]); // remove selected row
@@ -394,7 +394,7 @@ public class game_control : MonoBehaviour {
 			ipucu_kullanim_adeti++; // ipucu hakki borcmak
 			ipucu_adeti--; // ipucu adeti guncelleme
 			PlayerPrefs.SetInt("ipucu_adeti", ipucu_adeti);	//save prefs
-			txt_ipucu.text = ""+ipucu_adeti +"\n"+lang_options.dil_main["İpucu"][system_lang_int];
+			txt_ipucu.text = ipucu_adeti +"\n"+lang_options.dil_main["İpucu"][system_lang_int];
 			string dogru_kelime = aktif_dogru_kelimeler["level"+aktif_level][dogru_kelime_sayaci]; // aktif_dogru_kelimeler[dogru_kelime_sayaci]'nin dogru hali
 			if(ses_durumu == 1){
 				aSource.PlayOneShot(audio_tiklama); // buton sesi
@@ -418,13 +418,13 @@ public class game_control : MonoBehaviour {
 			if(!tum_kelime_gosterildi){
 				ipucu_adeti = ipucu_adeti - 2;	// decrement hint score
 				PlayerPrefs.SetInt("ipucu_adeti", ipucu_adeti);	// save to preferences
-				txt_ipucu.text = ""+ipucu_adeti+"\n"+lang_options.dil_main["İpucu"][system_lang_int];
+				txt_ipucu.text = ipucu_adeti+"\n"+lang_options.dil_main["İpucu"][system_lang_int];
 			}
 
 			string dogru_kelime = aktif_dogru_kelimeler["level"+aktif_level][dogru_kelime_sayaci]; // correct selected level & word
 			print("dogru_kelime:"+harfleri_buyut(dogru_kelime));
 			tum_kelime_gosterildi = true;
-			txt_word.text =""+harfleri_buyut(dogru_kelime); // show the correct word as well
+			txt_word.text =harfleri_buyut(dogru_kelime); // show the correct word as well
 			txt_word.gameObject.SendMessage("CilginlarGibiDelir"); // send flickering animation to the text
 		}
 	}
@@ -450,7 +450,7 @@ public class game_control : MonoBehaviour {
 		if(result == ShowResult.Finished){
 			// Each finished video grants 5 hints; skipped or failed results grant nothing.
 			ipucu_adeti += 5;
-			txt_ipucu.text = ""+ipucu_adeti +"\n"+lang_options.dil_main["İpucu"][system_lang_int];
+			txt_ipucu.text = ipucu_adeti +"\n"+lang_options.dil_main["İpucu"][system_lang_int];
 			PlayerPrefs.SetInt("ipucu_adeti", ipucu_adeti);
 		}
 	}
@@ -483,7 +483,7 @@ public class game_control : MonoBehaviour {
 	// reklam bitinde odülü kullaniciya vereceksin
     public void HandleRewardBasedVideoRewarded(object sender, Reward args){
 		ipucu_adeti += 5;
-		txt_ipucu.text = ""+ipucu_adeti +"\n"+lang_options.dil_main["İpucu"][system_lang_int];
+		txt_ipucu.text = ipucu_adeti +"\n"+lang_options.dil_main["İpucu"][system_lang_int];
 		PlayerPrefs.SetInt("ipucu_adeti", ipucu_adeti);
 	}
 

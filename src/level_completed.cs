@@ -62,10 +62,10 @@ public class level_completed : MonoBehaviour {
 		if(toplam_oyun_adeti < level){
 			pnl_game_object.SetActive(true);
 		}
-		txt_level.text =""+lang_options.dil_main["Bulmaca"][system_lang_int] ;
-		txt_completed.text =""+lang_options.dil_main["Tamamlandı"][system_lang_int] ;
-		txt_game_over.text =""+lang_options.dil_main["Oyun Bitti"][system_lang_int] ;
-		txt_restart_game.text=""+lang_options.dil_main["Restart Game"][system_lang_int];
+		txt_level.text =lang_options.dil_main["Bulmaca"][system_lang_int] ;
+		txt_completed.text =lang_options.dil_main["Tamamlandı"][system_lang_int] ;
+		txt_game_over.text =lang_options.dil_main["Oyun Bitti"][system_lang_int] ;
+		txt_restart_game.text=lang_options.dil_main["Restart Game"][system_lang_int];
 
 
 		btn_next.gameObject.SetActive(true);

@@ -335,9 +335,8 @@ public class options : MonoBehaviour
         foreach (Sprite resim in harf_resimleri_sprite)
         {
             // Keyed by asset name, so a lookup must use the name exactly as stored. If two sprites
-            // share a name, only the one visited later remains. Concatenating with string.Empty
-            // yields the name's own text.
-            harf_resimleri[string.Empty+resim.name] = resim;
+            // share a name, only the one visited later remains.
+            harf_resimleri[resim.name] = resim;
         }
 
 

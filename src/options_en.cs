@@ -48,7 +48,7 @@ public class options_en : MonoBehaviour
         foreach (Sprite harf in harf_resimleri_sprite)
         {
             // Sprites that share a name map to one key, and the one loaded later wins.
-            harf_resimleri["" + harf.name] = harf;
+            harf_resimleri[harf.name] = harf;
         }
 
         // Index i in this list must be level i + 1. The loop uses the same index into
